@@ -12,6 +12,7 @@ namespace Midevio.Genesis;
 
 using System;
 using Il2CppInterop.Common;
+using Attributes = Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;

@@ -9,8 +9,6 @@
  */
 using System;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.Injection;
 
 namespace Midevio.Genesis;
 

@@ -10,7 +10,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 
 namespace Midevio.Genesis.Ambience
 {

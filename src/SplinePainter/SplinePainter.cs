@@ -99,9 +99,9 @@ namespace Midevio.Genesis.SplinePainter
         {
             get
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                     (int)IL2CPP.il2cpp_field_get_offset(SplinePainter.NativeFieldInfoPtr_container);
-                IntPtr target = *(IntPtr*)field;
+                IntPtr target = *(IntPtr*)@field;
                 // A zero pointer yields null. Otherwise the pool maps the pointer to its managed
                 // wrapper.
                 return target == IntPtr.Zero ? null : Il2CppObjectPool.Get<SplineContainer>(target);

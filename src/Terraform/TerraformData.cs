@@ -42,9 +42,9 @@ namespace Midevio.Genesis.Terraform
             {
                 // The field address is the native object's address plus the field's byte offset,
                 // and the offset is fetched again on every access.
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                     (int)IL2CPP.il2cpp_field_get_offset(TerraformData.NativeFieldInfoPtr_gameObject);
-                IntPtr target = *(IntPtr*)field;
+                IntPtr target = *(IntPtr*)@field;
                 // A zero pointer means the field holds no object, so null is returned. Otherwise
                 // the pool supplies a managed wrapper for the native object.
                 return target == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameObject>(target);
@@ -116,9 +116,9 @@ namespace Midevio.Genesis.Terraform
         {
             get
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                     (int)IL2CPP.il2cpp_field_get_offset(TerraformData.NativeFieldInfoPtr_splineSettings);
-                IntPtr target = *(IntPtr*)field;
+                IntPtr target = *(IntPtr*)@field;
                 // The returned wrapper points at the same native object. Setting its properties
                 // therefore changes this asset's settings in place, without assigning
                 // splineSettings again.

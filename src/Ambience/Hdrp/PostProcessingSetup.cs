@@ -5,7 +5,6 @@
  * of that class, calls the fetched constructor with no arguments and turns any native exception
  * into a managed one.
  */
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;

@@ -7,7 +7,6 @@
  * pointer straight out of native memory at the field's offset and wraps it. Each setter writes a
  * pointer back through the garbage collector's write barrier.
  */
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;

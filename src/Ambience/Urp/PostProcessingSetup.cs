@@ -5,7 +5,6 @@
  * constructor by token. The public constructor relies on both: it allocates a native instance,
  * invokes that constructor on it and rethrows any native exception.
  */
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
