@@ -18,7 +18,7 @@ public unsafe class Il2CppReferenceArray<T> : Il2CppObjectBase where T : Il2CppO
     {
     }
 
-    public Il2CppReferenceArray(T[] elements) : this(elements.Length)
+    public Il2CppReferenceArray(T[] elements) : this((long)elements.Length)
     {
         for (int i = 0; i < elements.Length; i++)
         {
