@@ -43,11 +43,11 @@ public class PlainSourceTests
         Assert.Null(data.biomesSettings);
 
         data.heightStampSettings = new ReGenesisData.HeightStampSettings { path = "hills.raw", scaleRangeWidth = new Vector2(2, 5), heightMapSource = ReGenesisData.HeightStampSettings.HeightMapSource.Path };
-        data.biomesSettings = new ReGenesisData.BiomesSettings();
+        data.biomesSettings = new ReGenesisData.BiomesSettings { includeChildren = true };
         data.Reset();
         Assert.Null(data.heightStampSettings.path);
         Assert.Equal(new Vector2(1, 1), data.heightStampSettings.scaleRangeWidth);
         Assert.Equal(ReGenesisData.HeightStampSettings.HeightMapSource.ContentBrowser, data.heightStampSettings.heightMapSource);
-        Assert.True(data.biomesSettings.includeChildren);
+        Assert.False(data.biomesSettings.includeChildren);
     }
 }

@@ -154,7 +154,7 @@ namespace Midevio.Genesis.ReGenesis
             /// </summary>
             public void Reset()
             {
-                includeChildren = true;
+                includeChildren = false;
             }
         }
         /// <summary>
@@ -185,7 +185,7 @@ namespace Midevio.Genesis.ReGenesis
             }
 
             // This is the same null guard for the biome group. When the group is present, its
-            // Reset sets includeChildren to true.
+            // Reset sets includeChildren back to its default, false.
             if (biomesSettings != null)
             {
                 biomesSettings.Reset();
