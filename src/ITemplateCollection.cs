@@ -48,8 +48,7 @@ namespace Midevio.Genesis
 			IntPtr intPtr = IntPtr.Zero;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ITemplateCollection.NativeMethodInfoPtr_GetTemplates_Public_Abstract_Virtual_New_Il2CppReferenceArray_1_ITemplateSettings_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
-			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<ITemplateSettings>>(intPtr3);
+			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<ITemplateSettings>>(intPtr2);
 		}
 
 		/// <summary>

@@ -126,7 +126,7 @@ namespace Midevio.Genesis
 		public unsafe LayerSettingsTemplate() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LayerSettingsTemplate>.NativeClassPtr))
 		{
 			IntPtr intPtr = IntPtr.Zero;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LayerSettingsTemplate.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(LayerSettingsTemplate.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

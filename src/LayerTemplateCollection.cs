@@ -33,8 +33,7 @@ namespace Midevio.Genesis
 			IntPtr intPtr = IntPtr.Zero;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LayerTemplateCollection.NativeMethodInfoPtr_GetTemplates_Public_Virtual_Final_New_Il2CppReferenceArray_1_ITemplateSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
-			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<ITemplateSettings>>(intPtr3);
+			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<ITemplateSettings>>(intPtr2);
 		}
 
 		/// <summary>
@@ -100,7 +99,7 @@ namespace Midevio.Genesis
 		public unsafe LayerTemplateCollection() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LayerTemplateCollection>.NativeClassPtr))
 		{
 			IntPtr intPtr = IntPtr.Zero;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LayerTemplateCollection.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(LayerTemplateCollection.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

@@ -37,7 +37,6 @@ namespace Midevio.Genesis
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PathTemplateCollection.NativeMethodInfoPtr_GetTemplates_Public_Virtual_Final_New_Il2CppReferenceArray_1_ITemplateSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
 			Il2CppReferenceArray<ITemplateSettings> il2CppReferenceArray;
 			// A native null array maps to null rather than to an empty array, so callers must
 			// check for null before reading Length.
@@ -49,7 +48,7 @@ namespace Midevio.Genesis
 			{
 				// Gets a managed wrapper for the native array from the interop object pool; it
 				// refers to the same native array, so element writes reach the runtime.
-				il2CppReferenceArray = Il2CppObjectPool.Get<Il2CppReferenceArray<ITemplateSettings>>(intPtr3);
+				il2CppReferenceArray = Il2CppObjectPool.Get<Il2CppReferenceArray<ITemplateSettings>>(intPtr2);
 			}
 			return il2CppReferenceArray;
 		}

@@ -29,9 +29,8 @@ namespace Midevio.Genesis
             // Receives a pointer to any exception the native call throws, and stays zero when the
             // call succeeds.
             IntPtr intPtr = default;
-            IntPtr intPtr2 = StampSettingsTemplate.NativeMethodInfoPtr_GetName_Public_Virtual_Final_New_String_0;
             // The argument array is null because the native method takes no parameters.
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(StampSettingsTemplate.NativeMethodInfoPtr_GetName_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
             // Runs before the string conversion, so a failed native call throws here and its
             // result is never converted.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -46,8 +45,7 @@ namespace Midevio.Genesis
         public unsafe StampSettingsTemplate() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StampSettingsTemplate>.NativeClassPtr))
         {
             IntPtr intPtr = default(IntPtr);
-            IntPtr intPtr2 = StampSettingsTemplate.NativeMethodInfoPtr__ctor_Public_Void_0;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(StampSettingsTemplate.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 
             // Turns an exception thrown by the native constructor into a managed throw, so a
             // failed construction does not return normally.
@@ -102,17 +100,14 @@ namespace Midevio.Genesis
         {
             get
             {
-                var intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr3 = StampSettingsTemplate.NativeFieldInfoPtr_templateName;
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)(void*)intPtr2 + (int)IL2CPP.il2cpp_field_get_offset(intPtr3)));
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_templateName)));
             }
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr2 = StampSettingsTemplate.NativeFieldInfoPtr_templateName;
                 // Goes through the GC write barrier because the field holds a managed reference,
                 // so the garbage collector is told about the new string.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(intPtr2)), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_templateName)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -120,17 +115,13 @@ namespace Midevio.Genesis
         {
             get
             {
-                var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr2 = StampSettingsTemplate.NativeFieldInfoPtr_active;
                 // The flag is stored as a single byte, and any nonzero byte reads as true: a
                 // stored 2 returns true, while the setter only ever writes 1 or 0.
-                return *(sbyte*)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(intPtr2)) != 0;
+                return *(sbyte*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_active)) != 0;
             }
             set
             {
-                var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr2 = StampSettingsTemplate.NativeFieldInfoPtr_active;
-                *(sbyte*)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(intPtr2)) = (value ? (sbyte)1 : (sbyte)0);
+                *(sbyte*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_active)) = (value ? (sbyte)1 : (sbyte)0);
             }
         }
 
@@ -138,17 +129,13 @@ namespace Midevio.Genesis
         {
             get
             {
-                var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr2 = StampSettingsTemplate.NativeFieldInfoPtr_weight;
                 // The float is read directly from the object's memory at the field's offset, and
                 // the setter writes it back the same way with no conversion or range check.
-                return *(float*)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(intPtr2));
+                return *(float*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_weight));
             }
             set
             {
-                var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr2 = StampSettingsTemplate.NativeFieldInfoPtr_weight;
-                *(float*)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(intPtr2)) = value;
+                *(float*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_weight)) = value;
             }
         }
 
@@ -156,17 +143,13 @@ namespace Midevio.Genesis
         {
             get
             {
-                var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr2 = StampSettingsTemplate.NativeFieldInfoPtr_probability;
                 // Read and written like weight, as a raw float at its own offset, with no clamping
                 // on either side.
-                return *(float*)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(intPtr2));
+                return *(float*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_probability));
             }
             set
             {
-                var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr2 = StampSettingsTemplate.NativeFieldInfoPtr_probability;
-                *(float*)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(intPtr2)) = value;
+                *(float*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_probability)) = value;
             }
         }
 
@@ -174,17 +157,13 @@ namespace Midevio.Genesis
         {
             get
             {
-                var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr2 = StampSettingsTemplate.NativeFieldInfoPtr_falloffType;
                 // The value is read and written with the size of the managed enum type, straight
                 // from the field's offset.
-                return *(HeightStampSettings.FalloffType*)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(intPtr2));
+                return *(HeightStampSettings.FalloffType*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_falloffType));
             }
             set
             {
-                var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr2 = StampSettingsTemplate.NativeFieldInfoPtr_falloffType;
-                *(HeightStampSettings.FalloffType*)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(intPtr2)) = value;
+                *(HeightStampSettings.FalloffType*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_falloffType)) = value;
             }
         }
 
@@ -192,17 +171,13 @@ namespace Midevio.Genesis
         {
             get
             {
-                var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr2 = StampSettingsTemplate.NativeFieldInfoPtr_positionRangeX;
                 // The getter returns a copy of the Vector2, so to change one component you must
                 // read the pair, modify the copy and assign the whole pair back.
-                return *(Vector2*)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(intPtr2));
+                return *(Vector2*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_positionRangeX));
             }
             set
             {
-                var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr2 = StampSettingsTemplate.NativeFieldInfoPtr_positionRangeX;
-                *(Vector2*)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(intPtr2)) = value;
+                *(Vector2*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_positionRangeX)) = value;
             }
         }
 
@@ -210,16 +185,12 @@ namespace Midevio.Genesis
         {
             get
             {
-                var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr2 = StampSettingsTemplate.NativeFieldInfoPtr_positionRangeY;
                 // Same raw struct copy as positionRangeX, taken from this field's own offset.
-                return *(Vector2*)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(intPtr2));
+                return *(Vector2*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_positionRangeY));
             }
             set
             {
-                var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr2 = StampSettingsTemplate.NativeFieldInfoPtr_positionRangeY;
-                *(Vector2*)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(intPtr2)) = value;
+                *(Vector2*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_positionRangeY)) = value;
             }
         }
 
@@ -227,17 +198,13 @@ namespace Midevio.Genesis
         {
             get
             {
-                var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr2 = StampSettingsTemplate.NativeFieldInfoPtr_positionRangeZ;
                 // Same raw struct copy as the other position ranges; no write barrier is needed
                 // because a Vector2 holds no references.
-                return *(Vector2*)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(intPtr2));
+                return *(Vector2*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_positionRangeZ));
             }
             set
             {
-                var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr2 = StampSettingsTemplate.NativeFieldInfoPtr_positionRangeZ;
-                *(Vector2*)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(intPtr2)) = value;
+                *(Vector2*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_positionRangeZ)) = value;
             }
         }
 
@@ -245,17 +212,13 @@ namespace Midevio.Genesis
         {
             get
             {
-                var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr2 = StampSettingsTemplate.NativeFieldInfoPtr_rotationRange;
                 // The Vector2 is copied in and out whole, and the setter does not check the order
                 // of its two components.
-                return *(Vector2*)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(intPtr2));
+                return *(Vector2*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_rotationRange));
             }
             set
             {
-                var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr2 = StampSettingsTemplate.NativeFieldInfoPtr_rotationRange;
-                *(Vector2*)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(intPtr2)) = value;
+                *(Vector2*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_rotationRange)) = value;
             }
         }
 
@@ -263,17 +226,13 @@ namespace Midevio.Genesis
         {
             get
             {
-                var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr2 = StampSettingsTemplate.NativeFieldInfoPtr_scaleRangeWidth;
                 // Same whole-struct read and write as the other range properties, using this
                 // field's own offset.
-                return *(Vector2*)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(intPtr2));
+                return *(Vector2*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_scaleRangeWidth));
             }
             set
             {
-                var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr2 = StampSettingsTemplate.NativeFieldInfoPtr_scaleRangeWidth;
-                *(Vector2*)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(intPtr2)) = value;
+                *(Vector2*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_scaleRangeWidth)) = value;
             }
         }
 
@@ -281,17 +240,13 @@ namespace Midevio.Genesis
         {
             get
             {
-                var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr2 = StampSettingsTemplate.NativeFieldInfoPtr_scaleRangeHeight;
                 // Reads the height range the same way as scaleRangeWidth, from its own field
                 // offset.
-                return *(Vector2*)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(intPtr2));
+                return *(Vector2*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_scaleRangeHeight));
             }
             set
             {
-                var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr2 = StampSettingsTemplate.NativeFieldInfoPtr_scaleRangeHeight;
-                *(Vector2*)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(intPtr2)) = value;
+                *(Vector2*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_scaleRangeHeight)) = value;
             }
         }
 

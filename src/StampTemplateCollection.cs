@@ -28,8 +28,7 @@ namespace Midevio.Genesis
         public unsafe virtual Il2CppReferenceArray<ITemplateSettings> GetTemplates()
         {
             IntPtr intPtr = default;
-            IntPtr intPtr2 = StampTemplateCollection.NativeMethodInfoPtr_GetTemplates_Public_Virtual_Final_New_Il2CppReferenceArray_1_ITemplateSettings_0;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(StampTemplateCollection.NativeMethodInfoPtr_GetTemplates_Public_Virtual_Final_New_Il2CppReferenceArray_1_ITemplateSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
             // Throws before the result is inspected, so a native exception is never mistaken for
             // an empty result.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -47,8 +46,7 @@ namespace Midevio.Genesis
         public unsafe virtual string GetPresetHelpText()
         {
             IntPtr intPtr = default;
-            IntPtr intPtr2 = StampTemplateCollection.NativeMethodInfoPtr_GetPresetHelpText_Public_Virtual_Final_New_String_0;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(StampTemplateCollection.NativeMethodInfoPtr_GetPresetHelpText_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return IL2CPP.Il2CppStringToManaged(obj);
         }
@@ -62,8 +60,7 @@ namespace Midevio.Genesis
         public unsafe StampTemplateCollection() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StampTemplateCollection>.NativeClassPtr))
         {
             IntPtr intPtr = default(IntPtr);
-            IntPtr intPtr2 = StampTemplateCollection.NativeMethodInfoPtr__ctor_Public_Void_0;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(StampTemplateCollection.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
@@ -97,17 +94,14 @@ namespace Midevio.Genesis
         {
             get
             {
-                var intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr3 = StampTemplateCollection.NativeFieldInfoPtr_presetHelpText;
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)(void*)intPtr2 + (int)IL2CPP.il2cpp_field_get_offset(intPtr3)));
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampTemplateCollection.NativeFieldInfoPtr_presetHelpText)));
             }
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr2 = StampTemplateCollection.NativeFieldInfoPtr_presetHelpText;
                 // The GC write barrier records the new string reference stored into the native
                 // object.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(intPtr2)), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(StampTemplateCollection.NativeFieldInfoPtr_presetHelpText)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -115,9 +109,7 @@ namespace Midevio.Genesis
         {
             get
             {
-                var intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr3 = StampTemplateCollection.NativeFieldInfoPtr_templates;
-                IntPtr intPtr = *(IntPtr*)((byte*)(void*)intPtr2 + (int)IL2CPP.il2cpp_field_get_offset(intPtr3));
+                IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampTemplateCollection.NativeFieldInfoPtr_templates));
                 // A zero stored pointer comes back as null; otherwise the pointer is wrapped as an
                 // array of templates.
                 return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<StampSettingsTemplate>>(intPtr);
@@ -125,10 +117,9 @@ namespace Midevio.Genesis
             set
             {
                 IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr3 = StampTemplateCollection.NativeFieldInfoPtr_templates;
                 // Il2CppObjectBaseToPtr accepts null and stores a zero pointer, which the getter
                 // then reads back as null.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, (IntPtr)((byte*)(void*)intPtr2 + (int)IL2CPP.il2cpp_field_get_offset(intPtr3)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, (IntPtr)((byte*)(void*)intPtr2 + (int)IL2CPP.il2cpp_field_get_offset(StampTemplateCollection.NativeFieldInfoPtr_templates)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

@@ -34,10 +34,9 @@ public class TreeSettingsTemplate : global::UnityEngine.ScriptableObject
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr intPtr = default(System.IntPtr);
-        System.IntPtr* intPtrPtr = null;
         // Invokes the native GetName with no arguments, passing a null argument array; a native
         // exception is written into intPtr rather than thrown.
-        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetName_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
+        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetName_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
         // A non-zero exception pointer becomes a managed exception here, so the result is only
         // converted after a clean call.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -54,8 +53,7 @@ public class TreeSettingsTemplate : global::UnityEngine.ScriptableObject
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TreeSettingsTemplate>.NativeClassPtr))
     {
         System.IntPtr intPtr = default(System.IntPtr);
-        System.IntPtr* intPtrPtr = null;
-        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

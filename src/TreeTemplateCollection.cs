@@ -34,16 +34,14 @@ public class TreeTemplateCollection : global::UnityEngine.ScriptableObject
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr intPtr = default(System.IntPtr);
-        System.IntPtr* intPtrPtr = null;
         // Calls the native GetTemplates with a null argument array; any native exception is
         // written into intPtr, not thrown.
-        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTemplates_Public_Virtual_Final_New_Il2CppReferenceArray_1_ITemplateSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
+        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTemplates_Public_Virtual_Final_New_Il2CppReferenceArray_1_ITemplateSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        System.IntPtr intPtr3 = intPtr2;
         // A zero result maps to null. Otherwise the pool maps the pointer to an array wrapper
         // whose elements are typed as ITemplateSettings, whereas the templates property types them
         // as TreeSettingsTemplate.
-        return (intPtr2 == System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Midevio.Genesis.ITemplateSettings>>(intPtr3);
+        return (intPtr2 == System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Midevio.Genesis.ITemplateSettings>>(intPtr2);
     }
 
     [global::Il2CppInterop.Common.Attributes.CallerCount(5)]
@@ -52,8 +50,7 @@ public class TreeTemplateCollection : global::UnityEngine.ScriptableObject
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr intPtr = default(System.IntPtr);
-        System.IntPtr* intPtrPtr = null;
-        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPresetHelpText_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
+        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPresetHelpText_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The native string is converted only after the exception check has passed, so a failed
         // call never yields a partial result.
@@ -71,8 +68,7 @@ public class TreeTemplateCollection : global::UnityEngine.ScriptableObject
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TreeTemplateCollection>.NativeClassPtr))
     {
         System.IntPtr intPtr = default(System.IntPtr);
-        System.IntPtr* intPtrPtr = null;
-        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

@@ -37,11 +37,9 @@ namespace Midevio.Genesis.Ambience
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
         public unsafe AmbienceData() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AmbienceData>.NativeClassPtr))
         {
-            // The constructor takes no arguments, so a null argument array is passed.
-            IntPtr* param = null;
-
             IntPtr exc = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+            // The constructor takes no arguments, so a null argument array is passed.
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             // Turns a native exception reported through exc into a managed throw, so a failing
             // native constructor does not go unnoticed.
             Il2CppException.RaiseExceptionIfNecessary(exc);

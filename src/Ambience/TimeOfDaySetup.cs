@@ -30,11 +30,8 @@ namespace Midevio.Genesis.Ambience
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
         public unsafe TimeOfDaySetup() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TimeOfDaySetup>.NativeClassPtr))
         {
-
-            IntPtr* param = null;
-
             IntPtr exc = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             // Raises any native exception from the constructor as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

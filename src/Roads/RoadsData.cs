@@ -70,11 +70,10 @@ public class RoadsData : ScriptableObject
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
-        void** ptr = null;
         // Invokes the native Reset on this object with a null argument array, since it takes no
         // parameters; a native exception is written into intPtr rather than thrown across the
         // boundary.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RoadsData.NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(RoadsData.NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
         // Rethrows the captured native exception, if any, as a managed exception, so a failing
         // native Reset surfaces here.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -90,10 +89,9 @@ public class RoadsData : ScriptableObject
     public unsafe RoadsData() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RoadsData>.NativeClassPtr))
     {
         IntPtr intPtr = default(IntPtr);
-        void** ptr = null;
         // Calls the native constructor with no arguments; any exception it raises is captured in
         // intPtr and rethrown on the next line.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RoadsData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(RoadsData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -300,8 +298,7 @@ public class RoadsData : ScriptableObject
         public unsafe RoadSystemSettings() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RoadsData.RoadSystemSettings>.NativeClassPtr))
         {
             IntPtr intPtr = default(IntPtr);
-            void** ptr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RoadsData.RoadSystemSettings.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(RoadsData.RoadSystemSettings.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -374,8 +371,7 @@ public class RoadsData : ScriptableObject
             public unsafe JitterSettings() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RoadsData.RoadSystemSettings.JitterSettings>.NativeClassPtr))
             {
                 IntPtr intPtr = default(IntPtr);
-                void** ptr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RoadsData.RoadSystemSettings.JitterSettings.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(RoadsData.RoadSystemSettings.JitterSettings.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -460,8 +456,7 @@ public class RoadsData : ScriptableObject
         public unsafe RoadSettings() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RoadsData.RoadSettings>.NativeClassPtr))
         {
             IntPtr intPtr = default(IntPtr);
-            void** ptr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RoadsData.RoadSettings.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(RoadsData.RoadSettings.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
