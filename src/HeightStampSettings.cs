@@ -64,11 +64,11 @@ public sealed class HeightStampSettings : Il2CppSystem.ValueType
 		{
 			// Reads straight from the native object at Pointer plus the field offset; the setter
 			// writes to the same address, so there is no separate commit step.
-			return *(bool*)(void*)((nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_active));
+			return *(bool*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_active));
 		}
 		set
 		{
-			*(bool*)(void*)((nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_active)) = value;
+			*(bool*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_active)) = value;
 		}
 	}
 
@@ -76,11 +76,11 @@ public sealed class HeightStampSettings : Il2CppSystem.ValueType
 	{
 		get
 		{
-			return *(float*)(void*)((nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_weight));
+			return *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_weight));
 		}
 		set
 		{
-			*(float*)(void*)((nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_weight)) = value;
+			*(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_weight)) = value;
 		}
 	}
 
@@ -90,7 +90,7 @@ public sealed class HeightStampSettings : Il2CppSystem.ValueType
 		{
 			// Reads the raw native reference stored in the field; zero maps to null, and any other
 			// pointer is wrapped through Il2CppObjectPool.
-			IntPtr intPtr = *(IntPtr*)(void*)((nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_texture));
+			IntPtr intPtr = *(IntPtr*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_texture));
 			if (!(intPtr == IntPtr.Zero))
 			{
 				return Il2CppObjectPool.Get<Texture2D>(intPtr);
@@ -103,7 +103,7 @@ public sealed class HeightStampSettings : Il2CppSystem.ValueType
 			// native garbage collector records the new reference; a null value becomes a zero
 			// pointer and clears the field.
 			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)((nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_texture)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_texture), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -111,11 +111,11 @@ public sealed class HeightStampSettings : Il2CppSystem.ValueType
 	{
 		get
 		{
-			return *(FalloffType*)(void*)((nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_falloffType));
+			return *(FalloffType*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_falloffType));
 		}
 		set
 		{
-			*(FalloffType*)(void*)((nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_falloffType)) = value;
+			*(FalloffType*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_falloffType)) = value;
 		}
 	}
 
@@ -125,11 +125,11 @@ public sealed class HeightStampSettings : Il2CppSystem.ValueType
 		{
 			// Reinterprets the two floats at the field offset as a Vector2; none of the range
 			// setters check their components, so any pair is stored as given.
-			return *(Vector2*)(void*)((nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_positionRangeX));
+			return *(Vector2*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_positionRangeX));
 		}
 		set
 		{
-			*(Vector2*)(void*)((nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_positionRangeX)) = value;
+			*(Vector2*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_positionRangeX)) = value;
 		}
 	}
 
@@ -137,11 +137,11 @@ public sealed class HeightStampSettings : Il2CppSystem.ValueType
 	{
 		get
 		{
-			return *(Vector2*)(void*)((nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_positionRangeY));
+			return *(Vector2*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_positionRangeY));
 		}
 		set
 		{
-			*(Vector2*)(void*)((nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_positionRangeY)) = value;
+			*(Vector2*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_positionRangeY)) = value;
 		}
 	}
 
@@ -149,11 +149,11 @@ public sealed class HeightStampSettings : Il2CppSystem.ValueType
 	{
 		get
 		{
-			return *(Vector2*)(void*)((nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_positionRangeZ));
+			return *(Vector2*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_positionRangeZ));
 		}
 		set
 		{
-			*(Vector2*)(void*)((nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_positionRangeZ)) = value;
+			*(Vector2*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_positionRangeZ)) = value;
 		}
 	}
 
@@ -161,11 +161,11 @@ public sealed class HeightStampSettings : Il2CppSystem.ValueType
 	{
 		get
 		{
-			return *(Vector2*)(void*)((nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rotationRange));
+			return *(Vector2*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rotationRange));
 		}
 		set
 		{
-			*(Vector2*)(void*)((nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rotationRange)) = value;
+			*(Vector2*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rotationRange)) = value;
 		}
 	}
 
@@ -173,11 +173,11 @@ public sealed class HeightStampSettings : Il2CppSystem.ValueType
 	{
 		get
 		{
-			return *(Vector2*)(void*)((nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_scaleRangeWidth));
+			return *(Vector2*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_scaleRangeWidth));
 		}
 		set
 		{
-			*(Vector2*)(void*)((nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_scaleRangeWidth)) = value;
+			*(Vector2*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_scaleRangeWidth)) = value;
 		}
 	}
 
@@ -185,11 +185,11 @@ public sealed class HeightStampSettings : Il2CppSystem.ValueType
 	{
 		get
 		{
-			return *(Vector2*)(void*)((nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_scaleRangeHeight));
+			return *(Vector2*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_scaleRangeHeight));
 		}
 		set
 		{
-			*(Vector2*)(void*)((nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_scaleRangeHeight)) = value;
+			*(Vector2*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_scaleRangeHeight)) = value;
 		}
 	}
 

@@ -33,11 +33,11 @@ public sealed class LayerSettings : Il2CppSystem.ValueType
 	{
 		get
 		{
-			return *(bool*)(void*)((nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_active));
+			return *(bool*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_active));
 		}
 		set
 		{
-			*(bool*)(void*)((nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_active)) = value;
+			*(bool*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_active)) = value;
 		}
 	}
 
@@ -47,7 +47,7 @@ public sealed class LayerSettings : Il2CppSystem.ValueType
 		{
 			// A zero native reference maps to null; any other pointer is wrapped through
 			// Il2CppObjectPool.
-			IntPtr intPtr = *(IntPtr*)(void*)((nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_terrainLayer));
+			IntPtr intPtr = *(IntPtr*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_terrainLayer));
 			if (!(intPtr == IntPtr.Zero))
 			{
 				return Il2CppObjectPool.Get<TerrainLayer>(intPtr);
@@ -59,7 +59,7 @@ public sealed class LayerSettings : Il2CppSystem.ValueType
 			// Stores through the GC write barrier so the native garbage collector records the new
 			// reference; a null value writes a zero pointer and clears the field.
 			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)((nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_terrainLayer)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_terrainLayer), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -67,11 +67,11 @@ public sealed class LayerSettings : Il2CppSystem.ValueType
 	{
 		get
 		{
-			return *(bool*)(void*)((nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_slopeEnabled));
+			return *(bool*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_slopeEnabled));
 		}
 		set
 		{
-			*(bool*)(void*)((nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_slopeEnabled)) = value;
+			*(bool*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_slopeEnabled)) = value;
 		}
 	}
 
@@ -81,11 +81,11 @@ public sealed class LayerSettings : Il2CppSystem.ValueType
 		{
 			// Reinterprets the field's two floats as a Vector2; the setter stores any pair as
 			// given and does not touch slopeEnabled.
-			return *(Vector2*)(void*)((nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_slopeRange));
+			return *(Vector2*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_slopeRange));
 		}
 		set
 		{
-			*(Vector2*)(void*)((nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_slopeRange)) = value;
+			*(Vector2*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_slopeRange)) = value;
 		}
 	}
 

@@ -45,7 +45,7 @@ namespace Midevio.Genesis
 		{
 			get
 			{
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LayerSettingsTemplate.NativeFieldInfoPtr_templateName)));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LayerSettingsTemplate.NativeFieldInfoPtr_templateName)));
 			}
 			set
 			{
@@ -64,11 +64,11 @@ namespace Midevio.Genesis
 		{
 			get
 			{
-				return *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LayerSettingsTemplate.NativeFieldInfoPtr_active));
+				return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LayerSettingsTemplate.NativeFieldInfoPtr_active));
 			}
 			set
 			{
-				*(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LayerSettingsTemplate.NativeFieldInfoPtr_active)) = value;
+				*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LayerSettingsTemplate.NativeFieldInfoPtr_active)) = value;
 			}
 		}
 
@@ -80,11 +80,11 @@ namespace Midevio.Genesis
 		{
 			get
 			{
-				return *(float*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LayerSettingsTemplate.NativeFieldInfoPtr_probability));
+				return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LayerSettingsTemplate.NativeFieldInfoPtr_probability));
 			}
 			set
 			{
-				*(float*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LayerSettingsTemplate.NativeFieldInfoPtr_probability)) = value;
+				*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LayerSettingsTemplate.NativeFieldInfoPtr_probability)) = value;
 			}
 		}
 
@@ -92,11 +92,11 @@ namespace Midevio.Genesis
 		{
 			get
 			{
-				return *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LayerSettingsTemplate.NativeFieldInfoPtr_slopeEnabled));
+				return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LayerSettingsTemplate.NativeFieldInfoPtr_slopeEnabled));
 			}
 			set
 			{
-				*(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LayerSettingsTemplate.NativeFieldInfoPtr_slopeEnabled)) = value;
+				*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LayerSettingsTemplate.NativeFieldInfoPtr_slopeEnabled)) = value;
 			}
 		}
 
@@ -109,11 +109,11 @@ namespace Midevio.Genesis
 		{
 			get
 			{
-				return *(Vector2*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LayerSettingsTemplate.NativeFieldInfoPtr_slopeRange));
+				return *(Vector2*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LayerSettingsTemplate.NativeFieldInfoPtr_slopeRange));
 			}
 			set
 			{
-				*(Vector2*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LayerSettingsTemplate.NativeFieldInfoPtr_slopeRange)) = value;
+				*(Vector2*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LayerSettingsTemplate.NativeFieldInfoPtr_slopeRange)) = value;
 			}
 		}
 

@@ -44,7 +44,7 @@ namespace Midevio.Genesis
 		{
 			get
 			{
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LayerTemplateCollection.NativeFieldInfoPtr_presetHelpText)));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LayerTemplateCollection.NativeFieldInfoPtr_presetHelpText)));
 			}
 			set
 			{
@@ -61,7 +61,7 @@ namespace Midevio.Genesis
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LayerTemplateCollection.NativeFieldInfoPtr_templates));
+				IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LayerTemplateCollection.NativeFieldInfoPtr_templates));
 				// A zero field yields null; otherwise the raw array pointer is wrapped through
 				// Il2CppObjectPool.
 				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<LayerSettingsTemplate>>(intPtr);

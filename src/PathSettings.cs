@@ -39,11 +39,11 @@ public sealed class PathSettings : Il2CppSystem.ValueType
 	{
 		get
 		{
-			return *(bool*)(void*)((nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_active));
+			return *(bool*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_active));
 		}
 		set
 		{
-			*(bool*)(void*)((nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_active)) = value;
+			*(bool*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_active)) = value;
 		}
 	}
 
@@ -51,11 +51,11 @@ public sealed class PathSettings : Il2CppSystem.ValueType
 	{
 		get
 		{
-			return *(Shape*)(void*)((nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shape));
+			return *(Shape*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shape));
 		}
 		set
 		{
-			*(Shape*)(void*)((nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shape)) = value;
+			*(Shape*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shape)) = value;
 		}
 	}
 
@@ -63,11 +63,11 @@ public sealed class PathSettings : Il2CppSystem.ValueType
 	{
 		get
 		{
-			return *(bool*)(void*)((nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_closed));
+			return *(bool*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_closed));
 		}
 		set
 		{
-			*(bool*)(void*)((nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_closed)) = value;
+			*(bool*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_closed)) = value;
 		}
 	}
 
@@ -75,11 +75,11 @@ public sealed class PathSettings : Il2CppSystem.ValueType
 	{
 		get
 		{
-			return *(float*)(void*)((nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_scale));
+			return *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_scale));
 		}
 		set
 		{
-			*(float*)(void*)((nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_scale)) = value;
+			*(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_scale)) = value;
 		}
 	}
 
@@ -87,11 +87,11 @@ public sealed class PathSettings : Il2CppSystem.ValueType
 	{
 		get
 		{
-			return *(Vector2*)(void*)((nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_deformationAngle));
+			return *(Vector2*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_deformationAngle));
 		}
 		set
 		{
-			*(Vector2*)(void*)((nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_deformationAngle)) = value;
+			*(Vector2*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_deformationAngle)) = value;
 		}
 	}
 
@@ -99,11 +99,11 @@ public sealed class PathSettings : Il2CppSystem.ValueType
 	{
 		get
 		{
-			return *(int*)(void*)((nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_subdivisionIterations));
+			return *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_subdivisionIterations));
 		}
 		set
 		{
-			*(int*)(void*)((nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_subdivisionIterations)) = value;
+			*(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_subdivisionIterations)) = value;
 		}
 	}
 
@@ -111,11 +111,11 @@ public sealed class PathSettings : Il2CppSystem.ValueType
 	{
 		get
 		{
-			return *(Vector2*)(void*)((nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_subdivisionRange));
+			return *(Vector2*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_subdivisionRange));
 		}
 		set
 		{
-			*(Vector2*)(void*)((nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_subdivisionRange)) = value;
+			*(Vector2*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_subdivisionRange)) = value;
 		}
 	}
 
@@ -125,7 +125,7 @@ public sealed class PathSettings : Il2CppSystem.ValueType
 		{
 			// A zero native reference maps to null; any other pointer is wrapped through
 			// Il2CppObjectPool.
-			IntPtr intPtr = *(IntPtr*)(void*)((nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_terrainLayer));
+			IntPtr intPtr = *(IntPtr*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_terrainLayer));
 			if (!(intPtr == IntPtr.Zero))
 			{
 				return Il2CppObjectPool.Get<TerrainLayer>(intPtr);
@@ -135,7 +135,7 @@ public sealed class PathSettings : Il2CppSystem.ValueType
 		set
 		{
 			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)((nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_terrainLayer)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_terrainLayer), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

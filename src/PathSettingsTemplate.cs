@@ -76,7 +76,7 @@ namespace Midevio.Genesis
 			get
 			{
 				IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(PathSettingsTemplate.NativeFieldInfoPtr_templateName));
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)intPtr));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
 			}
 			set
 			{
@@ -96,11 +96,11 @@ namespace Midevio.Genesis
 			get
 			{
 				IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(PathSettingsTemplate.NativeFieldInfoPtr_active));
-				return *(bool*)((void*)intPtr);
+				return *(bool*)intPtr;
 			}
 			set
 			{
-				*(bool*)((void*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(PathSettingsTemplate.NativeFieldInfoPtr_active))) = value;
+				*(bool*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(PathSettingsTemplate.NativeFieldInfoPtr_active)) = value;
 			}
 		}
 
@@ -109,11 +109,11 @@ namespace Midevio.Genesis
 			get
 			{
 				IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(PathSettingsTemplate.NativeFieldInfoPtr_probability));
-				return *(float*)((void*)intPtr);
+				return *(float*)intPtr;
 			}
 			set
 			{
-				*(float*)((void*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(PathSettingsTemplate.NativeFieldInfoPtr_probability))) = value;
+				*(float*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(PathSettingsTemplate.NativeFieldInfoPtr_probability)) = value;
 			}
 		}
 
@@ -126,11 +126,11 @@ namespace Midevio.Genesis
 			get
 			{
 				IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(PathSettingsTemplate.NativeFieldInfoPtr_shape));
-				return *(PathSettings.Shape*)((void*)intPtr);
+				return *(PathSettings.Shape*)intPtr;
 			}
 			set
 			{
-				*(PathSettings.Shape*)((void*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(PathSettingsTemplate.NativeFieldInfoPtr_shape))) = value;
+				*(PathSettings.Shape*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(PathSettingsTemplate.NativeFieldInfoPtr_shape)) = value;
 			}
 		}
 
@@ -139,11 +139,11 @@ namespace Midevio.Genesis
 			get
 			{
 				IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(PathSettingsTemplate.NativeFieldInfoPtr_closed));
-				return *(bool*)((void*)intPtr);
+				return *(bool*)intPtr;
 			}
 			set
 			{
-				*(bool*)((void*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(PathSettingsTemplate.NativeFieldInfoPtr_closed))) = value;
+				*(bool*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(PathSettingsTemplate.NativeFieldInfoPtr_closed)) = value;
 			}
 		}
 
@@ -152,11 +152,11 @@ namespace Midevio.Genesis
 			get
 			{
 				IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(PathSettingsTemplate.NativeFieldInfoPtr_scale));
-				return *(float*)((void*)intPtr);
+				return *(float*)intPtr;
 			}
 			set
 			{
-				*(float*)((void*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(PathSettingsTemplate.NativeFieldInfoPtr_scale))) = value;
+				*(float*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(PathSettingsTemplate.NativeFieldInfoPtr_scale)) = value;
 			}
 		}
 
@@ -169,11 +169,11 @@ namespace Midevio.Genesis
 			get
 			{
 				IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(PathSettingsTemplate.NativeFieldInfoPtr_deformationAngle));
-				return *(Vector2*)((void*)intPtr);
+				return *(Vector2*)intPtr;
 			}
 			set
 			{
-				*(Vector2*)((void*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(PathSettingsTemplate.NativeFieldInfoPtr_deformationAngle))) = value;
+				*(Vector2*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(PathSettingsTemplate.NativeFieldInfoPtr_deformationAngle)) = value;
 			}
 		}
 
@@ -182,11 +182,11 @@ namespace Midevio.Genesis
 			get
 			{
 				IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(PathSettingsTemplate.NativeFieldInfoPtr_subdivisionIterations));
-				return *(int*)((void*)intPtr);
+				return *(int*)intPtr;
 			}
 			set
 			{
-				*(int*)((void*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(PathSettingsTemplate.NativeFieldInfoPtr_subdivisionIterations))) = value;
+				*(int*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(PathSettingsTemplate.NativeFieldInfoPtr_subdivisionIterations)) = value;
 			}
 		}
 
@@ -195,11 +195,11 @@ namespace Midevio.Genesis
 			get
 			{
 				IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(PathSettingsTemplate.NativeFieldInfoPtr_subdivisionRange));
-				return *(Vector2*)((void*)intPtr);
+				return *(Vector2*)intPtr;
 			}
 			set
 			{
-				*(Vector2*)((void*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(PathSettingsTemplate.NativeFieldInfoPtr_subdivisionRange))) = value;
+				*(Vector2*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(PathSettingsTemplate.NativeFieldInfoPtr_subdivisionRange)) = value;
 			}
 		}
 

@@ -91,7 +91,7 @@ namespace Midevio.Genesis
 			get
 			{
 				IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(PathTemplateCollection.NativeFieldInfoPtr_presetHelpText));
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)intPtr));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
 			}
 			set
 			{
@@ -109,7 +109,7 @@ namespace Midevio.Genesis
 			get
 			{
 				IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(PathTemplateCollection.NativeFieldInfoPtr_templates));
-				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				Il2CppReferenceArray<PathSettingsTemplate> il2CppReferenceArray;
 				if (intPtr2 == IntPtr.Zero)
 				{

@@ -30,7 +30,7 @@ namespace Midevio.Genesis
             // call succeeds.
             IntPtr intPtr = default;
             // The argument array is null because the native method takes no parameters.
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(StampSettingsTemplate.NativeMethodInfoPtr_GetName_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(StampSettingsTemplate.NativeMethodInfoPtr_GetName_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
             // Runs before the string conversion, so a failed native call throws here and its
             // result is never converted.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -45,7 +45,7 @@ namespace Midevio.Genesis
         public unsafe StampSettingsTemplate() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StampSettingsTemplate>.NativeClassPtr))
         {
             IntPtr intPtr = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(StampSettingsTemplate.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(StampSettingsTemplate.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 
             // Turns an exception thrown by the native constructor into a managed throw, so a
             // failed construction does not return normally.
@@ -107,7 +107,7 @@ namespace Midevio.Genesis
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Goes through the GC write barrier because the field holds a managed reference,
                 // so the garbage collector is told about the new string.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_templateName)), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_templateName)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -117,11 +117,11 @@ namespace Midevio.Genesis
             {
                 // The flag is stored as a single byte, and any nonzero byte reads as true: a
                 // stored 2 returns true, while the setter only ever writes 1 or 0.
-                return *(sbyte*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_active)) != 0;
+                return *(sbyte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_active)) != 0;
             }
             set
             {
-                *(sbyte*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_active)) = (value ? (sbyte)1 : (sbyte)0);
+                *(sbyte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_active)) = (value ? (sbyte)1 : (sbyte)0);
             }
         }
 
@@ -131,11 +131,11 @@ namespace Midevio.Genesis
             {
                 // The float is read directly from the object's memory at the field's offset, and
                 // the setter writes it back the same way with no conversion or range check.
-                return *(float*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_weight));
+                return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_weight));
             }
             set
             {
-                *(float*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_weight)) = value;
+                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_weight)) = value;
             }
         }
 
@@ -145,11 +145,11 @@ namespace Midevio.Genesis
             {
                 // Read and written like weight, as a raw float at its own offset, with no clamping
                 // on either side.
-                return *(float*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_probability));
+                return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_probability));
             }
             set
             {
-                *(float*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_probability)) = value;
+                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_probability)) = value;
             }
         }
 
@@ -159,11 +159,11 @@ namespace Midevio.Genesis
             {
                 // The value is read and written with the size of the managed enum type, straight
                 // from the field's offset.
-                return *(HeightStampSettings.FalloffType*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_falloffType));
+                return *(HeightStampSettings.FalloffType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_falloffType));
             }
             set
             {
-                *(HeightStampSettings.FalloffType*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_falloffType)) = value;
+                *(HeightStampSettings.FalloffType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_falloffType)) = value;
             }
         }
 
@@ -173,11 +173,11 @@ namespace Midevio.Genesis
             {
                 // The getter returns a copy of the Vector2, so to change one component you must
                 // read the pair, modify the copy and assign the whole pair back.
-                return *(Vector2*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_positionRangeX));
+                return *(Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_positionRangeX));
             }
             set
             {
-                *(Vector2*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_positionRangeX)) = value;
+                *(Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_positionRangeX)) = value;
             }
         }
 
@@ -186,11 +186,11 @@ namespace Midevio.Genesis
             get
             {
                 // Same raw struct copy as positionRangeX, taken from this field's own offset.
-                return *(Vector2*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_positionRangeY));
+                return *(Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_positionRangeY));
             }
             set
             {
-                *(Vector2*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_positionRangeY)) = value;
+                *(Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_positionRangeY)) = value;
             }
         }
 
@@ -200,11 +200,11 @@ namespace Midevio.Genesis
             {
                 // Same raw struct copy as the other position ranges; no write barrier is needed
                 // because a Vector2 holds no references.
-                return *(Vector2*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_positionRangeZ));
+                return *(Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_positionRangeZ));
             }
             set
             {
-                *(Vector2*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_positionRangeZ)) = value;
+                *(Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_positionRangeZ)) = value;
             }
         }
 
@@ -214,11 +214,11 @@ namespace Midevio.Genesis
             {
                 // The Vector2 is copied in and out whole, and the setter does not check the order
                 // of its two components.
-                return *(Vector2*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_rotationRange));
+                return *(Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_rotationRange));
             }
             set
             {
-                *(Vector2*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_rotationRange)) = value;
+                *(Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_rotationRange)) = value;
             }
         }
 
@@ -228,11 +228,11 @@ namespace Midevio.Genesis
             {
                 // Same whole-struct read and write as the other range properties, using this
                 // field's own offset.
-                return *(Vector2*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_scaleRangeWidth));
+                return *(Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_scaleRangeWidth));
             }
             set
             {
-                *(Vector2*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_scaleRangeWidth)) = value;
+                *(Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_scaleRangeWidth)) = value;
             }
         }
 
@@ -242,11 +242,11 @@ namespace Midevio.Genesis
             {
                 // Reads the height range the same way as scaleRangeWidth, from its own field
                 // offset.
-                return *(Vector2*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_scaleRangeHeight));
+                return *(Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_scaleRangeHeight));
             }
             set
             {
-                *(Vector2*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_scaleRangeHeight)) = value;
+                *(Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StampSettingsTemplate.NativeFieldInfoPtr_scaleRangeHeight)) = value;
             }
         }
 

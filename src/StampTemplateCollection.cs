@@ -28,7 +28,7 @@ namespace Midevio.Genesis
         public unsafe virtual Il2CppReferenceArray<ITemplateSettings> GetTemplates()
         {
             IntPtr intPtr = default;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(StampTemplateCollection.NativeMethodInfoPtr_GetTemplates_Public_Virtual_Final_New_Il2CppReferenceArray_1_ITemplateSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(StampTemplateCollection.NativeMethodInfoPtr_GetTemplates_Public_Virtual_Final_New_Il2CppReferenceArray_1_ITemplateSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
             // Throws before the result is inspected, so a native exception is never mistaken for
             // an empty result.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -46,7 +46,7 @@ namespace Midevio.Genesis
         public unsafe virtual string GetPresetHelpText()
         {
             IntPtr intPtr = default;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(StampTemplateCollection.NativeMethodInfoPtr_GetPresetHelpText_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(StampTemplateCollection.NativeMethodInfoPtr_GetPresetHelpText_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return IL2CPP.Il2CppStringToManaged(obj);
         }
@@ -60,7 +60,7 @@ namespace Midevio.Genesis
         public unsafe StampTemplateCollection() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StampTemplateCollection>.NativeClassPtr))
         {
             IntPtr intPtr = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(StampTemplateCollection.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(StampTemplateCollection.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
@@ -101,7 +101,7 @@ namespace Midevio.Genesis
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The GC write barrier records the new string reference stored into the native
                 // object.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(StampTemplateCollection.NativeFieldInfoPtr_presetHelpText)), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(StampTemplateCollection.NativeFieldInfoPtr_presetHelpText)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -119,7 +119,7 @@ namespace Midevio.Genesis
                 IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Il2CppObjectBaseToPtr accepts null and stores a zero pointer, which the getter
                 // then reads back as null.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, (IntPtr)((byte*)(void*)intPtr2 + (int)IL2CPP.il2cpp_field_get_offset(StampTemplateCollection.NativeFieldInfoPtr_templates)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, (IntPtr)((byte*)intPtr2 + (int)IL2CPP.il2cpp_field_get_offset(StampTemplateCollection.NativeFieldInfoPtr_templates)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

@@ -89,14 +89,14 @@ public class TreeSettingsTemplate : global::UnityEngine.ScriptableObject
             // with offset 16 gives A+16. That slot holds a pointer to a native string, which is
             // then copied into a managed string.
             System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_templateName));
-            return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)(void*)intPtr);
+            return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)intPtr);
         }
         set
         {
             System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Converts the value to a native string and stores it through the GC write barrier,
             // since the slot holds a reference the collector must track.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_templateName)), IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_templateName)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -107,7 +107,7 @@ public class TreeSettingsTemplate : global::UnityEngine.ScriptableObject
             System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_active));
             // Bool and float fields are read and written in place at their offset, with no write
             // barrier, because they hold no references.
-            return *(bool*)(void*)intPtr;
+            return *(bool*)intPtr;
         }
         set
         {
@@ -120,7 +120,7 @@ public class TreeSettingsTemplate : global::UnityEngine.ScriptableObject
         get
         {
             System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_probability));
-            return *(float*)(void*)intPtr;
+            return *(float*)intPtr;
         }
         set
         {

@@ -101,14 +101,14 @@ public class TreeTemplateCollection : global::UnityEngine.ScriptableObject
             // offset 24 is read at A+24. It holds a native string pointer, which is copied to a
             // managed string.
             System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_presetHelpText));
-            return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)(void*)intPtr);
+            return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)intPtr);
         }
         set
         {
             System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The managed value becomes a native string and is stored through the GC write barrier
             // so the collector sees the new reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_presetHelpText)), IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_presetHelpText)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -117,7 +117,7 @@ public class TreeTemplateCollection : global::UnityEngine.ScriptableObject
         get
         {
             System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_templates));
-            System.IntPtr intPtr2 = *(System.IntPtr*)(void*)intPtr;
+            System.IntPtr intPtr2 = *(System.IntPtr*)intPtr;
             // The stored array pointer is read directly; zero gives null, so callers must check
             // before indexing.
             return (intPtr2 == System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Midevio.Genesis.TreeSettingsTemplate>>(intPtr2);
@@ -128,7 +128,7 @@ public class TreeTemplateCollection : global::UnityEngine.ScriptableObject
             // Stores the array's native pointer through the write barrier. Il2CppObjectBaseToPtr,
             // unlike the NotNull form, accepts null, so assigning null writes a zero pointer and
             // clears the field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_templates)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_templates)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

@@ -58,7 +58,7 @@ namespace Midevio.Genesis.Ambience
                 var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The store goes through the write barrier so the garbage collector tracks the new
                 // reference, and a null light is stored as a zero pointer.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_directionalLight)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_directionalLight)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

@@ -34,14 +34,14 @@ namespace Midevio.Genesis.Terraform
                 // Copies the field's native string pointer into num. That string is then copied
                 // into a new managed string, so a later change to the native field does not show
                 // up in a string that was already returned.
-                IL2CPP.il2cpp_field_static_get_value((IntPtr)ProjectSetup.NativeFieldInfoPtr_MENU, (void*)(&num));
+                IL2CPP.il2cpp_field_static_get_value(ProjectSetup.NativeFieldInfoPtr_MENU, &num);
                 return IL2CPP.Il2CppStringToManaged(num);
             }
             set
             {
                 // A new native string is built from value, and its pointer is stored in the static
                 // field.
-                IL2CPP.il2cpp_field_static_set_value((IntPtr)ProjectSetup.NativeFieldInfoPtr_MENU, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_field_static_set_value(ProjectSetup.NativeFieldInfoPtr_MENU, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -50,12 +50,12 @@ namespace Midevio.Genesis.Terraform
             get
             {
                 IntPtr num;
-                IL2CPP.il2cpp_field_static_get_value((IntPtr)ProjectSetup.NativeFieldInfoPtr_SETTINGS_DIRECTORY, (void*)(&num));
+                IL2CPP.il2cpp_field_static_get_value(ProjectSetup.NativeFieldInfoPtr_SETTINGS_DIRECTORY, &num);
                 return IL2CPP.Il2CppStringToManaged(num);
             }
             set
             {
-                IL2CPP.il2cpp_field_static_set_value((IntPtr)ProjectSetup.NativeFieldInfoPtr_SETTINGS_DIRECTORY, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_field_static_set_value(ProjectSetup.NativeFieldInfoPtr_SETTINGS_DIRECTORY, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -64,12 +64,12 @@ namespace Midevio.Genesis.Terraform
             get
             {
                 IntPtr num;
-                IL2CPP.il2cpp_field_static_get_value((IntPtr)ProjectSetup.NativeFieldInfoPtr_SETTINGS_FILENAME, (void*)(&num));
+                IL2CPP.il2cpp_field_static_get_value(ProjectSetup.NativeFieldInfoPtr_SETTINGS_FILENAME, &num);
                 return IL2CPP.Il2CppStringToManaged(num);
             }
             set
             {
-                IL2CPP.il2cpp_field_static_set_value((IntPtr)ProjectSetup.NativeFieldInfoPtr_SETTINGS_FILENAME, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_field_static_set_value(ProjectSetup.NativeFieldInfoPtr_SETTINGS_FILENAME, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
