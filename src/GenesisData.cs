@@ -93,13 +93,13 @@ public class GenesisData : ScriptableObject
     {
         // Throws if the wrapper is null; the returned address is discarded.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr value=default(IntPtr);
+        IntPtr exc=default(IntPtr);
         // Passes this object's native address as the instance and null as the argument list; a
-        // native exception is not thrown here but written into value.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this),null,ref value);
-        // A non-zero value becomes a managed exception here, so native failures reach the caller
+        // native exception is not thrown here but written into exc.
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this),null,ref exc);
+        // A non-zero exc becomes a managed exception here, so native failures reach the caller
         // instead of being silently dropped.
-        Il2CppException.RaiseExceptionIfNecessary(value);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>
@@ -111,11 +111,11 @@ public class GenesisData : ScriptableObject
     [Attributes.CallerCount(0)]
     public unsafe GenesisData() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Midevio.Genesis.GenesisData>.NativeClassPtr))
     {
-        // Same exception pattern as Reset: the native constructor reports failure through value,
+        // Same exception pattern as Reset: the native constructor reports failure through exc,
         // which is checked right after.
-        IntPtr value=default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this),null,ref value);
-        Il2CppException.RaiseExceptionIfNecessary(value);
+        IntPtr exc=default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this),null,ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>
@@ -182,10 +182,10 @@ public class GenesisData : ScriptableObject
         {
             // Takes the address of the struct data inside this object, not a pointer stored in the
             // field, because the struct lives inline.
-            nint num=IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_terrainSettings);
-            // il2cpp_value_box copies the bytes at num into a new boxed TerrainSettings, and the
+            nint data=IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_terrainSettings);
+            // il2cpp_value_box copies the bytes at data into a new boxed TerrainSettings, and the
             // wrapper is built on that box's address, so each read allocates a new box.
-            return new Midevio.Genesis.GenesisData.TerrainSettings(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Midevio.Genesis.GenesisData.TerrainSettings>.NativeClassPtr,num));
+            return new Midevio.Genesis.GenesisData.TerrainSettings(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Midevio.Genesis.GenesisData.TerrainSettings>.NativeClassPtr,data));
         }
     }
 
@@ -216,18 +216,18 @@ public class GenesisData : ScriptableObject
         {
             // Dereferences the field to get the array's address, unlike the struct properties,
             // which use the field's own address.
-            nint num=*(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_heightStamps));
+            nint target=*(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_heightStamps));
             // Il2CppObjectPool.Get finds or creates the managed wrapper for this native address.
-            return ((num==default(nint))) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<Midevio.Genesis.HeightStampSettings>>(num);
+            return ((target==default(nint))) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<Midevio.Genesis.HeightStampSettings>>(target);
         }
         // Assigning null stores a zero pointer, because Il2CppObjectBaseToPtr, unlike the NotNull
         // variant, accepts null.
         set
         {
-            nint num=IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint self=IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The write barrier lets the garbage collector see the new reference stored inside
             // this object.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num,num+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_heightStamps),IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self,self+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_heightStamps),IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -238,13 +238,13 @@ public class GenesisData : ScriptableObject
     {
         get
         {
-            nint num=*(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_layerSettings));
-            return ((num==default(nint))) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<Midevio.Genesis.LayerSettings>>(num);
+            nint target=*(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_layerSettings));
+            return ((target==default(nint))) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<Midevio.Genesis.LayerSettings>>(target);
         }
         set
         {
-            nint num=IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num,num+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_layerSettings),IL2CPP.Il2CppObjectBaseToPtr(value));
+            nint self=IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self,self+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_layerSettings),IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -255,13 +255,13 @@ public class GenesisData : ScriptableObject
     {
         get
         {
-            nint num=*(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pathSettings));
-            return ((num==default(nint))) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<Midevio.Genesis.PathSettings>>(num);
+            nint target=*(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pathSettings));
+            return ((target==default(nint))) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<Midevio.Genesis.PathSettings>>(target);
         }
         set
         {
-            nint num=IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num,num+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pathSettings),IL2CPP.Il2CppObjectBaseToPtr(value));
+            nint self=IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self,self+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pathSettings),IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -275,8 +275,8 @@ public class GenesisData : ScriptableObject
         get
         {
             // The struct's inline address, copied into a new box on the next line.
-            nint num=IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_treeSettings);
-            return new Midevio.Genesis.GenesisData.TreeSettings(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Midevio.Genesis.GenesisData.TreeSettings>.NativeClassPtr,num));
+            nint data=IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_treeSettings);
+            return new Midevio.Genesis.GenesisData.TreeSettings(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Midevio.Genesis.GenesisData.TreeSettings>.NativeClassPtr,data));
         }
     }
 
@@ -381,11 +381,11 @@ public class GenesisData : ScriptableObject
         {
             // Throws if the wrapper is null; the returned address is not used.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr value=default(IntPtr);
+            IntPtr exc=default(IntPtr);
             // il2cpp_object_unbox turns the box address into the address of its struct data, which
             // is what a native instance method of a value type receives as its instance.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0,IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),null,ref value);
-            Il2CppException.RaiseExceptionIfNecessary(value);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0,IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),null,ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -641,10 +641,10 @@ public class GenesisData : ScriptableObject
             {
                 // The box's own address, used both as the owner for the barrier and as the base
                 // for the field offset.
-                nint num=IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint self=IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The managed string is first copied into a new native string, which is then
                 // stored through the write barrier so the collector tracks it inside the box.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num,num+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_assetDirectory),IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(self,self+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_assetDirectory),IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -694,10 +694,10 @@ public class GenesisData : ScriptableObject
         public unsafe void Reset()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr value=default(IntPtr);
+            IntPtr exc=default(IntPtr);
             // Unboxing passes the address of the struct data, not the box header, as the instance.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0,IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),null,ref value);
-            Il2CppException.RaiseExceptionIfNecessary(value);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0,IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),null,ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -722,15 +722,15 @@ public class GenesisData : ScriptableObject
         {
             get
             {
-                nint num=*(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_treePlacement));
-                return ((num==default(nint))) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<JBooth.MicroVerseCore.TreeStamp>>(num);
+                nint target=*(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_treePlacement));
+                return ((target==default(nint))) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<JBooth.MicroVerseCore.TreeStamp>>(target);
             }
             set
             {
-                nint num=IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint self=IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Replaces the reference inside this box only, through the write barrier;
                 // assigning null clears it.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num,num+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_treePlacement),IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(self,self+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_treePlacement),IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

@@ -250,9 +250,9 @@ public sealed class HeightStampSettings : Il2CppSystem.ValueType
 		IntPtr exc = default(IntPtr);
 		// One-slot argument array on the stack holding the template's native pointer; a null
 		// template becomes a zero pointer and is passed on without a check here.
-		IntPtr* intPtr = stackalloc nint[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(template);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Apply_Public_Void_StampSettingsTemplate_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+		IntPtr* args = stackalloc nint[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(template);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Apply_Public_Void_StampSettingsTemplate_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

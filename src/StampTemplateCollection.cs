@@ -28,13 +28,13 @@ namespace Midevio.Genesis
         public unsafe virtual Il2CppReferenceArray<ITemplateSettings> GetTemplates()
         {
             IntPtr intPtr = default;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(StampTemplateCollection.NativeMethodInfoPtr_GetTemplates_Public_Virtual_Final_New_Il2CppReferenceArray_1_ITemplateSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StampTemplateCollection.NativeMethodInfoPtr_GetTemplates_Public_Virtual_Final_New_Il2CppReferenceArray_1_ITemplateSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
             // Throws before the result is inspected, so a native exception is never mistaken for
             // an empty result.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // A zero pointer returns null instead of a wrapper, so callers must handle a null
             // array.
-            return intPtr3 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<ITemplateSettings>>(intPtr3);
+            return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<ITemplateSettings>>(intPtr2);
         }
 
         /// <summary>

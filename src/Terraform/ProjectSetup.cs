@@ -30,12 +30,12 @@ namespace Midevio.Genesis.Terraform
         {
             get
             {
-                IntPtr num;
-                // Copies the field's native string pointer into num. That string is then copied
+                IntPtr nativeString;
+                // Copies the field's native string pointer into nativeString. That string is then copied
                 // into a new managed string, so a later change to the native field does not show
                 // up in a string that was already returned.
-                IL2CPP.il2cpp_field_static_get_value(ProjectSetup.NativeFieldInfoPtr_MENU, &num);
-                return IL2CPP.Il2CppStringToManaged(num);
+                IL2CPP.il2cpp_field_static_get_value(ProjectSetup.NativeFieldInfoPtr_MENU, &nativeString);
+                return IL2CPP.Il2CppStringToManaged(nativeString);
             }
             set
             {
@@ -49,9 +49,9 @@ namespace Midevio.Genesis.Terraform
         {
             get
             {
-                IntPtr num;
-                IL2CPP.il2cpp_field_static_get_value(ProjectSetup.NativeFieldInfoPtr_SETTINGS_DIRECTORY, &num);
-                return IL2CPP.Il2CppStringToManaged(num);
+                IntPtr nativeString;
+                IL2CPP.il2cpp_field_static_get_value(ProjectSetup.NativeFieldInfoPtr_SETTINGS_DIRECTORY, &nativeString);
+                return IL2CPP.Il2CppStringToManaged(nativeString);
             }
             set
             {
@@ -63,9 +63,9 @@ namespace Midevio.Genesis.Terraform
         {
             get
             {
-                IntPtr num;
-                IL2CPP.il2cpp_field_static_get_value(ProjectSetup.NativeFieldInfoPtr_SETTINGS_FILENAME, &num);
-                return IL2CPP.Il2CppStringToManaged(num);
+                IntPtr nativeString;
+                IL2CPP.il2cpp_field_static_get_value(ProjectSetup.NativeFieldInfoPtr_SETTINGS_FILENAME, &nativeString);
+                return IL2CPP.Il2CppStringToManaged(nativeString);
             }
             set
             {
