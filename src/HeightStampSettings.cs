@@ -91,7 +91,7 @@ public sealed class HeightStampSettings : Il2CppSystem.ValueType
 			// Reads the raw native reference stored in the field; zero maps to null, and any other
 			// pointer is wrapped through Il2CppObjectPool.
 			IntPtr intPtr = *(IntPtr*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_texture));
-			if (!(intPtr == IntPtr.Zero))
+			if (intPtr != IntPtr.Zero)
 			{
 				return Il2CppObjectPool.Get<Texture2D>(intPtr);
 			}

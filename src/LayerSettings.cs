@@ -48,7 +48,7 @@ public sealed class LayerSettings : Il2CppSystem.ValueType
 			// A zero native reference maps to null; any other pointer is wrapped through
 			// Il2CppObjectPool.
 			IntPtr intPtr = *(IntPtr*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_terrainLayer));
-			if (!(intPtr == IntPtr.Zero))
+			if (intPtr != IntPtr.Zero)
 			{
 				return Il2CppObjectPool.Get<TerrainLayer>(intPtr);
 			}

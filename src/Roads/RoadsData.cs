@@ -117,7 +117,7 @@ public class RoadsData : ScriptableObject
             GameObject gameObject;
             // A zero pointer means the native field holds no object, so null is returned instead
             // of wrapping address zero.
-            if (intPtr2 == (IntPtr)0)
+            if (intPtr2 == IntPtr.Zero)
             {
                 gameObject = null;
             }
@@ -193,7 +193,7 @@ public class RoadsData : ScriptableObject
             IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(RoadsData.NativeFieldInfoPtr_roadSystemSettings));
             IntPtr intPtr2 = *(IntPtr*)intPtr;
             RoadsData.RoadSystemSettings roadSystemSettings;
-            if (intPtr2 == (IntPtr)0)
+            if (intPtr2 == IntPtr.Zero)
             {
                 roadSystemSettings = null;
             }
@@ -234,7 +234,7 @@ public class RoadsData : ScriptableObject
             IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(RoadsData.NativeFieldInfoPtr_roadSettings));
             IntPtr intPtr2 = *(IntPtr*)intPtr;
             RoadsData.RoadSettings roadSettings;
-            if (intPtr2 == (IntPtr)0)
+            if (intPtr2 == IntPtr.Zero)
             {
                 roadSettings = null;
             }
@@ -317,7 +317,7 @@ public class RoadsData : ScriptableObject
                 IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(RoadsData.RoadSystemSettings.NativeFieldInfoPtr_jitterSettings));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
                 RoadsData.RoadSystemSettings.JitterSettings jitterSettings;
-                if (intPtr2 == (IntPtr)0)
+                if (intPtr2 == IntPtr.Zero)
                 {
                     jitterSettings = null;
                 }
