@@ -6,7 +6,6 @@
  * into a managed one.
  */
 using System;
-using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
@@ -33,8 +32,7 @@ public class PostProcessingSetup : Il2CppSystem.Object
 unsafe
 {
 global::System.IntPtr exc = default(global::System.IntPtr);
-var ___args = new global::System.IntPtr[0];
-IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)(___args.Length == 0 ? null : Unsafe.AsPointer<global::System.IntPtr>(ref ___args[0])), ref exc);
+IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref exc);
 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 }
     }

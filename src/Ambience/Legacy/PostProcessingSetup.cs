@@ -8,7 +8,6 @@
  * pointer back through the garbage collector's write barrier.
  */
 using System;
-using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
@@ -134,9 +133,8 @@ public class PostProcessingSetup : ScriptableObject
 unsafe
 {
 global::System.IntPtr exc = default(global::System.IntPtr);
-var ___args = new global::System.IntPtr[0];
 // The native constructor is called with no arguments, so a null argument pointer is passed.
-IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)(___args.Length == 0 ? null : Unsafe.AsPointer<global::System.IntPtr>(ref ___args[0])), ref exc);
+IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref exc);
 // If the native constructor threw, its exception surfaces here as a managed one, after the native
 // object has already been allocated.
 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);

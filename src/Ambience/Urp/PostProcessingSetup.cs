@@ -6,7 +6,6 @@
  * invokes that constructor on it and rethrows any native exception.
  */
 using System;
-using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
@@ -33,9 +32,8 @@ public class PostProcessingSetup : Il2CppSystem.Object
 unsafe
 {
 global::System.IntPtr exc = default(global::System.IntPtr);
-var ___args = new global::System.IntPtr[0];
 // The argument array is empty, so a null argument pointer is passed to the native constructor.
-IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)(___args.Length == 0 ? null : Unsafe.AsPointer<global::System.IntPtr>(ref ___args[0])), ref exc);
+IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref exc);
 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 }
     }
